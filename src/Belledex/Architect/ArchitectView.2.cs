@@ -45,6 +45,20 @@ namespace Belledex.Architect {
 			}
 		}
 
+		static Delegate GetLoad_Ljava_lang_String_Handler ()
+		{
+			if (cb_load_Ljava_lang_String_ == null)
+				cb_load_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_Load_Ljava_lang_String_);
+			return cb_load_Ljava_lang_String_;
+		}
+
+		static void n_Load_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_urlString)
+		{
+			ArchitectView __this = Java.Lang.Object.GetObject<ArchitectView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			string urlString = JNIEnv.GetString (native_urlString, JniHandleOwnership.DoNotTransfer);
+			__this.Load (urlString);
+		}
+
 		/// <summary>
 		/// The delegate is created once and kept in a static field so it stays reachable while
 		/// native code may still call it. A collected delegate behind a native callback would fail

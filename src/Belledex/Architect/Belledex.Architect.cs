@@ -2,12 +2,9 @@ using System;
 using System.Text;
 
 using Android.Runtime;
-using Android.Views;
-using Android.Graphics;
 using Android.Locations;
 using Android.Widget;
 
-using Java.Nio;
 using Java.IO;
 
 namespace Belledex.Architect
@@ -215,6 +212,486 @@ namespace Belledex.Architect
 		global::Com.Belledex.Architect.Services.Camera.ICameraLifecycleListenerImplementor? __CreateICameraLifecycleListenerImplementor ()
 		{
 			return new global::Com.Belledex.Architect.Services.Camera.ICameraLifecycleListenerImplementor (this);
+		}
+
+		WeakReference? weak_implementor_RegisterUrlListener;
+
+		[Obsolete ("deprecated")]
+		public event EventHandler<global::Belledex.Architect.ArchitectView.ArchitectUrlEventArgs> ArchitectUrl {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<global::Belledex.Architect.ArchitectView.IArchitectUrlListener, global::Belledex.Architect.ArchitectView.IArchitectUrlListenerImplementor>(
+						ref weak_implementor_RegisterUrlListener,
+						__CreateIArchitectUrlListenerImplementor,
+						RegisterUrlListener,
+						__h => __h.Handler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Belledex.Architect.ArchitectView.IArchitectUrlListener, global::Belledex.Architect.ArchitectView.IArchitectUrlListenerImplementor>(
+						ref weak_implementor_RegisterUrlListener,
+						global::Belledex.Architect.ArchitectView.IArchitectUrlListenerImplementor.__IsEmpty,
+						__v => RegisterUrlListener (null),
+						__h => __h.Handler -= value);
+			}
+		}
+
+		global::Belledex.Architect.ArchitectView.IArchitectUrlListenerImplementor? __CreateIArchitectUrlListenerImplementor ()
+		{
+			return new global::Belledex.Architect.ArchitectView.IArchitectUrlListenerImplementor (this);
+		}
+
+		static Delegate GetGetNativePtrHandler ()
+		{
+			if (cb_getNativePtr == null)
+				cb_getNativePtr = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, long>) n_GetNativePtr);
+			return cb_getNativePtr;
+		}
+
+		static long n_GetNativePtr (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Belledex.Architect.ArchitectView __this = global::Java.Lang.Object.GetObject<global::Belledex.Architect.ArchitectView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return __this.NativePtr;
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.belledex.architect']/class[@name='ArchitectView']/method[@name='getNativePtr' and count(parameter)=0]"
+		public virtual unsafe long NativePtr {
+			[Register ("getNativePtr", "()J", "GetGetNativePtrHandler")]
+			get {
+				if (id_getNativePtr == IntPtr.Zero)
+					id_getNativePtr = JNIEnv.GetMethodID (class_ref, "getNativePtr", "()J");
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallLongMethod (Handle, id_getNativePtr);
+				else
+					return JNIEnv.CallNonvirtualLongMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getNativePtr", "()J"));
+			}
+		}
+
+		static Delegate GetCreateNativeHandler ()
+		{
+			if (cb_createNative == null)
+				cb_createNative = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr>) n_CreateNative);
+			return cb_createNative;
+		}
+
+		static void n_CreateNative (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Belledex.Architect.ArchitectView __this = global::Java.Lang.Object.GetObject<global::Belledex.Architect.ArchitectView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			__this.CreateNative ();
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.belledex.architect']/class[@name='ArchitectView']/method[@name='createNative' and count(parameter)=0]"
+		[Register ("createNative", "()V", "GetCreateNativeHandler")]
+		public virtual unsafe void CreateNative ()
+		{
+			if (id_createNative == IntPtr.Zero)
+				id_createNative = JNIEnv.GetMethodID (class_ref, "createNative", "()V");
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_createNative);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "createNative", "()V"));
+		}
+
+		static Delegate GetDestroyNativeHandler ()
+		{
+			if (cb_destroyNative == null)
+				cb_destroyNative = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr>) n_DestroyNative);
+			return cb_destroyNative;
+		}
+
+		static void n_DestroyNative (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Belledex.Architect.ArchitectView __this = global::Java.Lang.Object.GetObject<global::Belledex.Architect.ArchitectView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			__this.DestroyNative ();
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.belledex.architect']/class[@name='ArchitectView']/method[@name='destroyNative' and count(parameter)=0]"
+		[Register ("destroyNative", "()V", "GetDestroyNativeHandler")]
+		public virtual unsafe void DestroyNative ()
+		{
+			if (id_destroyNative == IntPtr.Zero)
+				id_destroyNative = JNIEnv.GetMethodID (class_ref, "destroyNative", "()V");
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_destroyNative);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "destroyNative", "()V"));
+		}
+
+		static Delegate GetAddArchitectJavaScriptInterfaceListener_Lcom_belledex_architect_ArchitectJavaScriptInterfaceListener_Handler ()
+		{
+			if (cb_addArchitectJavaScriptInterfaceListener_Lcom_belledex_architect_ArchitectJavaScriptInterfaceListener_ == null)
+				cb_addArchitectJavaScriptInterfaceListener_Lcom_belledex_architect_ArchitectJavaScriptInterfaceListener_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_AddArchitectJavaScriptInterfaceListener_Lcom_belledex_architect_ArchitectJavaScriptInterfaceListener_);
+			return cb_addArchitectJavaScriptInterfaceListener_Lcom_belledex_architect_ArchitectJavaScriptInterfaceListener_;
+		}
+
+		static void n_AddArchitectJavaScriptInterfaceListener_Lcom_belledex_architect_ArchitectJavaScriptInterfaceListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_architectJavaScriptInterfaceListener)
+		{
+			global::Belledex.Architect.ArchitectView __this = global::Java.Lang.Object.GetObject<global::Belledex.Architect.ArchitectView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Belledex.Architect.IArchitectJavaScriptInterfaceListener architectJavaScriptInterfaceListener = global::Java.Lang.Object.GetObject<global::Belledex.Architect.IArchitectJavaScriptInterfaceListener> (native_architectJavaScriptInterfaceListener, JniHandleOwnership.DoNotTransfer)!;
+			__this.AddArchitectJavaScriptInterfaceListener (architectJavaScriptInterfaceListener);
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.belledex.architect']/class[@name='ArchitectView']/method[@name='addArchitectJavaScriptInterfaceListener' and count(parameter)=1]"
+		[Register ("addArchitectJavaScriptInterfaceListener", "(Lcom/belledex/architect/ArchitectJavaScriptInterfaceListener;)V", "GetAddArchitectJavaScriptInterfaceListener_Lcom_belledex_architect_ArchitectJavaScriptInterfaceListener_Handler")]
+		public virtual unsafe void AddArchitectJavaScriptInterfaceListener (global::Belledex.Architect.IArchitectJavaScriptInterfaceListener architectJavaScriptInterfaceListener)
+		{
+			if (id_addArchitectJavaScriptInterfaceListener_Lcom_belledex_architect_ArchitectJavaScriptInterfaceListener_ == IntPtr.Zero)
+				id_addArchitectJavaScriptInterfaceListener_Lcom_belledex_architect_ArchitectJavaScriptInterfaceListener_ = JNIEnv.GetMethodID (class_ref, "addArchitectJavaScriptInterfaceListener", "(Lcom/belledex/architect/ArchitectJavaScriptInterfaceListener;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (architectJavaScriptInterfaceListener);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_addArchitectJavaScriptInterfaceListener_Lcom_belledex_architect_ArchitectJavaScriptInterfaceListener_, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addArchitectJavaScriptInterfaceListener", "(Lcom/belledex/architect/ArchitectJavaScriptInterfaceListener;)V"), __args);
+		}
+
+		static Delegate GetCallJavascript_Ljava_lang_String_Handler ()
+		{
+			if (cb_callJavascript_Ljava_lang_String_ == null)
+				cb_callJavascript_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_CallJavascript_Ljava_lang_String_);
+			return cb_callJavascript_Ljava_lang_String_;
+		}
+
+		static void n_CallJavascript_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_js)
+		{
+			global::Belledex.Architect.ArchitectView __this = global::Java.Lang.Object.GetObject<global::Belledex.Architect.ArchitectView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			string js = JNIEnv.GetString (native_js, JniHandleOwnership.DoNotTransfer)!;
+			__this.CallJavascript (js);
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.belledex.architect']/class[@name='ArchitectView']/method[@name='callJavascript' and count(parameter)=1]"
+		[Register ("callJavascript", "(Ljava/lang/String;)V", "GetCallJavascript_Ljava_lang_String_Handler")]
+		public virtual unsafe void CallJavascript (string js)
+		{
+			if (id_callJavascript_Ljava_lang_String_ == IntPtr.Zero)
+				id_callJavascript_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "callJavascript", "(Ljava/lang/String;)V");
+			IntPtr native_js = JNIEnv.NewString (js);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_js);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_callJavascript_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "callJavascript", "(Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_js);
+			}
+		}
+
+		static Delegate cb_setCameraFocusMode_Lcom_belledex_common_camera_CameraSettings_CameraFocusMode_;
+		static Delegate GetSetCameraFocusMode_Lcom_belledex_common_camera_CameraSettings_CameraFocusMode_Handler ()
+		{
+			if (cb_setCameraFocusMode_Lcom_belledex_common_camera_CameraSettings_CameraFocusMode_ == null)
+				cb_setCameraFocusMode_Lcom_belledex_common_camera_CameraSettings_CameraFocusMode_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetCameraFocusMode_Lcom_belledex_common_camera_CameraSettings_CameraFocusMode_);
+			return cb_setCameraFocusMode_Lcom_belledex_common_camera_CameraSettings_CameraFocusMode_;
+		}
+
+		static void n_SetCameraFocusMode_Lcom_belledex_common_camera_CameraSettings_CameraFocusMode_ (IntPtr jnienv, IntPtr native__this, IntPtr native_cameraFocusMode)
+		{
+			global::Belledex.Architect.ArchitectView __this = global::Java.Lang.Object.GetObject<global::Belledex.Architect.ArchitectView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Belledex.Common.Camera.CameraSettings.CameraFocusMode cameraFocusMode = global::Java.Lang.Object.GetObject<global::Belledex.Common.Camera.CameraSettings.CameraFocusMode> (native_cameraFocusMode, JniHandleOwnership.DoNotTransfer)!;
+			__this.SetCameraFocusMode (cameraFocusMode);
+		}
+
+		static IntPtr id_setCameraFocusMode_Lcom_belledex_common_camera_CameraSettings_CameraFocusMode_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.belledex.architect']/class[@name='ArchitectView']/method[@name='setCameraFocusMode' and count(parameter)=1]"
+		[Register ("setCameraFocusMode", "(Lcom/belledex/common/camera/CameraSettings$CameraFocusMode;)V", "GetSetCameraFocusMode_Lcom_belledex_common_camera_CameraSettings_CameraFocusMode_Handler")]
+		public virtual unsafe void SetCameraFocusMode (global::Belledex.Common.Camera.CameraSettings.CameraFocusMode cameraFocusMode)
+		{
+			if (id_setCameraFocusMode_Lcom_belledex_common_camera_CameraSettings_CameraFocusMode_ == IntPtr.Zero)
+				id_setCameraFocusMode_Lcom_belledex_common_camera_CameraSettings_CameraFocusMode_ = JNIEnv.GetMethodID (class_ref, "setCameraFocusMode", "(Lcom/belledex/common/camera/CameraSettings$CameraFocusMode;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (cameraFocusMode);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_setCameraFocusMode_Lcom_belledex_common_camera_CameraSettings_CameraFocusMode_, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCameraFocusMode", "(Lcom/belledex/common/camera/CameraSettings$CameraFocusMode;)V"), __args);
+		}
+
+		static Delegate GetGetAvailableCameraFocusModesHandler ()
+		{
+			if (cb_getAvailableCameraFocusModes == null)
+				cb_getAvailableCameraFocusModes = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetAvailableCameraFocusModes);
+			return cb_getAvailableCameraFocusModes;
+		}
+
+		static IntPtr n_GetAvailableCameraFocusModes (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Belledex.Architect.ArchitectView __this = global::Java.Lang.Object.GetObject<global::Belledex.Architect.ArchitectView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return global::Android.Runtime.JavaSet<global::Belledex.Common.Camera.CameraSettings.CameraFocusMode>.ToLocalJniHandle (__this.AvailableCameraFocusModes);
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.belledex.architect']/class[@name='ArchitectView']/method[@name='getAvailableCameraFocusModes' and count(parameter)=0]"
+		public virtual unsafe global::System.Collections.Generic.ICollection<global::Belledex.Common.Camera.CameraSettings.CameraFocusMode> AvailableCameraFocusModes {
+			[Register ("getAvailableCameraFocusModes", "()Ljava/util/Set;", "GetGetAvailableCameraFocusModesHandler")]
+			get {
+				if (id_getAvailableCameraFocusModes == IntPtr.Zero)
+					id_getAvailableCameraFocusModes = JNIEnv.GetMethodID (class_ref, "getAvailableCameraFocusModes", "()Ljava/util/Set;");
+				if (GetType () == ThresholdType)
+					return global::Android.Runtime.JavaSet<global::Belledex.Common.Camera.CameraSettings.CameraFocusMode>.FromJniHandle (JNIEnv.CallObjectMethod (Handle, id_getAvailableCameraFocusModes), JniHandleOwnership.TransferLocalRef)!;
+				else
+					return global::Android.Runtime.JavaSet<global::Belledex.Common.Camera.CameraSettings.CameraFocusMode>.FromJniHandle (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getAvailableCameraFocusModes", "()Ljava/util/Set;")), JniHandleOwnership.TransferLocalRef)!;
+			}
+		}
+
+		static Delegate GetGetAvailableCameraPositionsHandler ()
+		{
+			if (cb_getAvailableCameraPositions == null)
+				cb_getAvailableCameraPositions = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetAvailableCameraPositions);
+			return cb_getAvailableCameraPositions;
+		}
+
+		static IntPtr n_GetAvailableCameraPositions (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Belledex.Architect.ArchitectView __this = global::Java.Lang.Object.GetObject<global::Belledex.Architect.ArchitectView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return global::Android.Runtime.JavaSet<global::Belledex.Common.Camera.CameraSettings.CameraPosition>.ToLocalJniHandle (__this.AvailableCameraPositions);
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.belledex.architect']/class[@name='ArchitectView']/method[@name='getAvailableCameraPositions' and count(parameter)=0]"
+		public virtual unsafe global::System.Collections.Generic.ICollection<global::Belledex.Common.Camera.CameraSettings.CameraPosition> AvailableCameraPositions {
+			[Register ("getAvailableCameraPositions", "()Ljava/util/Set;", "GetGetAvailableCameraPositionsHandler")]
+			get {
+				if (id_getAvailableCameraPositions == IntPtr.Zero)
+					id_getAvailableCameraPositions = JNIEnv.GetMethodID (class_ref, "getAvailableCameraPositions", "()Ljava/util/Set;");
+				if (GetType () == ThresholdType)
+					return global::Android.Runtime.JavaSet<global::Belledex.Common.Camera.CameraSettings.CameraPosition>.FromJniHandle (JNIEnv.CallObjectMethod (Handle, id_getAvailableCameraPositions), JniHandleOwnership.TransferLocalRef)!;
+				else
+					return global::Android.Runtime.JavaSet<global::Belledex.Common.Camera.CameraSettings.CameraPosition>.FromJniHandle (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getAvailableCameraPositions", "()Ljava/util/Set;")), JniHandleOwnership.TransferLocalRef)!;
+			}
+		}
+
+		static Delegate GetCaptureScreen_ILcom_belledex_architect_ArchitectView_CaptureScreenCallback_Handler ()
+		{
+			if (cb_captureScreen_ILcom_belledex_architect_ArchitectView_CaptureScreenCallback_ == null)
+				cb_captureScreen_ILcom_belledex_architect_ArchitectView_CaptureScreenCallback_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int, IntPtr>) n_CaptureScreen_ILcom_belledex_architect_ArchitectView_CaptureScreenCallback_);
+			return cb_captureScreen_ILcom_belledex_architect_ArchitectView_CaptureScreenCallback_;
+		}
+
+		static void n_CaptureScreen_ILcom_belledex_architect_ArchitectView_CaptureScreenCallback_ (IntPtr jnienv, IntPtr native__this, int captureMode, IntPtr native_callback)
+		{
+			global::Belledex.Architect.ArchitectView __this = global::Java.Lang.Object.GetObject<global::Belledex.Architect.ArchitectView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Belledex.Architect.ArchitectView.ICaptureScreenCallback callback = global::Java.Lang.Object.GetObject<global::Belledex.Architect.ArchitectView.ICaptureScreenCallback> (native_callback, JniHandleOwnership.DoNotTransfer)!;
+			__this.CaptureScreen (captureMode, callback);
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.belledex.architect']/class[@name='ArchitectView']/method[@name='captureScreen' and count(parameter)=2]"
+		[Register ("captureScreen", "(ILcom/belledex/architect/ArchitectView$CaptureScreenCallback;)V", "GetCaptureScreen_ILcom_belledex_architect_ArchitectView_CaptureScreenCallback_Handler")]
+		public virtual unsafe void CaptureScreen (int captureMode, global::Belledex.Architect.ArchitectView.ICaptureScreenCallback callback)
+		{
+			if (id_captureScreen_ILcom_belledex_architect_ArchitectView_CaptureScreenCallback_ == IntPtr.Zero)
+				id_captureScreen_ILcom_belledex_architect_ArchitectView_CaptureScreenCallback_ = JNIEnv.GetMethodID (class_ref, "captureScreen", "(ILcom/belledex/architect/ArchitectView$CaptureScreenCallback;)V");
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (captureMode);
+			__args [1] = new JValue (callback);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_captureScreen_ILcom_belledex_architect_ArchitectView_CaptureScreenCallback_, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "captureScreen", "(ILcom/belledex/architect/ArchitectView$CaptureScreenCallback;)V"), __args);
+		}
+
+		static Delegate GetCaptureScreen_ILjava_io_FileOutputStream_Handler ()
+		{
+			if (cb_captureScreen_ILjava_io_FileOutputStream_ == null)
+				cb_captureScreen_ILjava_io_FileOutputStream_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int, IntPtr>) n_CaptureScreen_ILjava_io_FileOutputStream_);
+			return cb_captureScreen_ILjava_io_FileOutputStream_;
+		}
+
+		static void n_CaptureScreen_ILjava_io_FileOutputStream_ (IntPtr jnienv, IntPtr native__this, int captureMode, IntPtr native_stream)
+		{
+			global::Belledex.Architect.ArchitectView __this = global::Java.Lang.Object.GetObject<global::Belledex.Architect.ArchitectView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Java.IO.FileOutputStream stream = global::Java.Lang.Object.GetObject<global::Java.IO.FileOutputStream> (native_stream, JniHandleOwnership.DoNotTransfer)!;
+			__this.CaptureScreen (captureMode, stream);
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.belledex.architect']/class[@name='ArchitectView']/method[@name='captureScreen' and count(parameter)=2]"
+		[Register ("captureScreen", "(ILjava/io/FileOutputStream;)V", "GetCaptureScreen_ILjava_io_FileOutputStream_Handler")]
+		public virtual unsafe void CaptureScreen (int captureMode, global::Java.IO.FileOutputStream stream)
+		{
+			if (id_captureScreen_ILjava_io_FileOutputStream_ == IntPtr.Zero)
+				id_captureScreen_ILjava_io_FileOutputStream_ = JNIEnv.GetMethodID (class_ref, "captureScreen", "(ILjava/io/FileOutputStream;)V");
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (captureMode);
+			__args [1] = new JValue (stream);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_captureScreen_ILjava_io_FileOutputStream_, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "captureScreen", "(ILjava/io/FileOutputStream;)V"), __args);
+		}
+
+		static Delegate GetClearAppCacheHandler ()
+		{
+			if (cb_clearAppCache == null)
+				cb_clearAppCache = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr>) n_ClearAppCache);
+			return cb_clearAppCache;
+		}
+
+		static void n_ClearAppCache (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Belledex.Architect.ArchitectView __this = global::Java.Lang.Object.GetObject<global::Belledex.Architect.ArchitectView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			__this.ClearAppCache ();
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.belledex.architect']/class[@name='ArchitectView']/method[@name='clearAppCache' and count(parameter)=0]"
+		[Register ("clearAppCache", "()V", "GetClearAppCacheHandler")]
+		public virtual unsafe void ClearAppCache ()
+		{
+			if (id_clearAppCache == IntPtr.Zero)
+				id_clearAppCache = JNIEnv.GetMethodID (class_ref, "clearAppCache", "()V");
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_clearAppCache);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "clearAppCache", "()V"));
+		}
+
+		static Delegate GetClearCacheHandler ()
+		{
+			if (cb_clearCache == null)
+				cb_clearCache = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr>) n_ClearCache);
+			return cb_clearCache;
+		}
+
+		static void n_ClearCache (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Belledex.Architect.ArchitectView __this = global::Java.Lang.Object.GetObject<global::Belledex.Architect.ArchitectView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			__this.ClearCache ();
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.belledex.architect']/class[@name='ArchitectView']/method[@name='clearCache' and count(parameter)=0]"
+		[Register ("clearCache", "()V", "GetClearCacheHandler")]
+		public virtual unsafe void ClearCache ()
+		{
+			if (id_clearCache == IntPtr.Zero)
+				id_clearCache = JNIEnv.GetMethodID (class_ref, "clearCache", "()V");
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_clearCache);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "clearCache", "()V"));
+		}
+
+		static Delegate GetGetSdkVersionHandler ()
+		{
+			if (cb_getSdkVersion == null)
+				cb_getSdkVersion = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetSdkVersion);
+			return cb_getSdkVersion;
+		}
+
+		static IntPtr n_GetSdkVersion (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Belledex.Architect.ArchitectView __this = global::Java.Lang.Object.GetObject<global::Belledex.Architect.ArchitectView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return JNIEnv.NewString (__this.SdkVersion);
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.belledex.architect']/class[@name='ArchitectView']/method[@name='getSdkVersion' and count(parameter)=0]"
+		public virtual unsafe string SdkVersion {
+			[Register ("getSdkVersion", "()Ljava/lang/String;", "GetGetSdkVersionHandler")]
+			get {
+				if (id_getSdkVersion == IntPtr.Zero)
+					id_getSdkVersion = JNIEnv.GetMethodID (class_ref, "getSdkVersion", "()Ljava/lang/String;");
+				if (GetType () == ThresholdType)
+					return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getSdkVersion), JniHandleOwnership.TransferLocalRef)!;
+				else
+					return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSdkVersion", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef)!;
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.belledex.architect']/class[@name='ArchitectView']/method[@name='isDeviceSupported' and count(parameter)=1]"
+		[Register ("isDeviceSupported", "(Landroid/content/Context;)Z", "")]
+		public static unsafe bool IsDeviceSupported (global::Android.Content.Context context)
+		{
+			if (id_isDeviceSupported_Landroid_content_Context_ == IntPtr.Zero)
+				id_isDeviceSupported_Landroid_content_Context_ = JNIEnv.GetStaticMethodID (class_ref, "isDeviceSupported", "(Landroid/content/Context;)Z");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (context);
+			return JNIEnv.CallStaticBooleanMethod (class_ref, id_isDeviceSupported_Landroid_content_Context_, __args);
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.belledex.architect']/class[@name='ArchitectView']/method[@name='isDeviceSupported' and count(parameter)=2]"
+		[Register ("isDeviceSupported", "(Landroid/content/Context;I)Z", "")]
+		public static unsafe bool IsDeviceSupported (global::Android.Content.Context context, int features)
+		{
+			if (id_isDeviceSupported_Landroid_content_Context_I == IntPtr.Zero)
+				id_isDeviceSupported_Landroid_content_Context_I = JNIEnv.GetStaticMethodID (class_ref, "isDeviceSupported", "(Landroid/content/Context;I)Z");
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (context);
+			__args [1] = new JValue (features);
+			return JNIEnv.CallStaticBooleanMethod (class_ref, id_isDeviceSupported_Landroid_content_Context_I, __args);
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.belledex.architect']/class[@name='ArchitectView']/method[@name='getSupportedFeaturesForDevice' and count(parameter)=1]"
+		[Register ("getSupportedFeaturesForDevice", "(Landroid/content/Context;)I", "")]
+		public static unsafe int GetSupportedFeaturesForDevice (global::Android.Content.Context context)
+		{
+			if (id_getSupportedFeaturesForDevice_Landroid_content_Context_ == IntPtr.Zero)
+				id_getSupportedFeaturesForDevice_Landroid_content_Context_ = JNIEnv.GetStaticMethodID (class_ref, "getSupportedFeaturesForDevice", "(Landroid/content/Context;)I");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (context);
+			return JNIEnv.CallStaticIntMethod (class_ref, id_getSupportedFeaturesForDevice_Landroid_content_Context_, __args);
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.belledex.architect']/class[@name='ArchitectView']/method[@name='getSDKVersion' and count(parameter)=0]"
+		public static unsafe string SDKVersion {
+			[Register ("getSDKVersion", "()Ljava/lang/String;", "")]
+			get {
+				if (id_getSDKVersion == IntPtr.Zero)
+					id_getSDKVersion = JNIEnv.GetStaticMethodID (class_ref, "getSDKVersion", "()Ljava/lang/String;");
+				return JNIEnv.GetString (JNIEnv.CallStaticObjectMethod (class_ref, id_getSDKVersion), JniHandleOwnership.TransferLocalRef)!;
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.belledex.architect']/class[@name='ArchitectView']/method[@name='getSDKBuildInformation' and count(parameter)=0]"
+		public static unsafe global::Belledex.Common.Util.ISDKBuildInformation SDKBuildInformation {
+			[Register ("getSDKBuildInformation", "()Lcom/belledex/common/util/SDKBuildInformation;", "")]
+			get {
+				if (id_getSDKBuildInformation == IntPtr.Zero)
+					id_getSDKBuildInformation = JNIEnv.GetStaticMethodID (class_ref, "getSDKBuildInformation", "()Lcom/belledex/common/util/SDKBuildInformation;");
+				return global::Java.Lang.Object.GetObject<global::Belledex.Common.Util.ISDKBuildInformation> (JNIEnv.CallStaticObjectMethod (class_ref, id_getSDKBuildInformation), JniHandleOwnership.TransferLocalRef)!;
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.belledex.architect']/class[@name='ArchitectView']/method[@name='getBuildProperty' and count(parameter)=1]"
+		[Register ("getBuildProperty", "(Ljava/lang/String;)Ljava/lang/String;", "")]
+		public static unsafe string GetBuildProperty (string key)
+		{
+			if (id_getBuildProperty_Ljava_lang_String_ == IntPtr.Zero)
+				id_getBuildProperty_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "getBuildProperty", "(Ljava/lang/String;)Ljava/lang/String;");
+			IntPtr native_key = JNIEnv.NewString (key);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_key);
+				return JNIEnv.GetString (JNIEnv.CallStaticObjectMethod (class_ref, id_getBuildProperty_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef)!;
+			} finally {
+				JNIEnv.DeleteLocalRef (native_key);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.belledex.architect']/class[@name='ArchitectView']/method[@name='getCacheDirectoryAbsoluteFilePath' and count(parameter)=1]"
+		[Register ("getCacheDirectoryAbsoluteFilePath", "(Landroid/content/Context;)Ljava/lang/String;", "")]
+		public static unsafe string GetCacheDirectoryAbsoluteFilePath (global::Android.Content.Context context)
+		{
+			if (id_getCacheDirectoryAbsoluteFilePath_Landroid_content_Context_ == IntPtr.Zero)
+				id_getCacheDirectoryAbsoluteFilePath_Landroid_content_Context_ = JNIEnv.GetStaticMethodID (class_ref, "getCacheDirectoryAbsoluteFilePath", "(Landroid/content/Context;)Ljava/lang/String;");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (context);
+			return JNIEnv.GetString (JNIEnv.CallStaticObjectMethod (class_ref, id_getCacheDirectoryAbsoluteFilePath_Landroid_content_Context_, __args), JniHandleOwnership.TransferLocalRef)!;
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.belledex.architect']/class[@name='ArchitectView']/method[@name='deleteRootCacheDirectory' and count(parameter)=1]"
+		[Register ("deleteRootCacheDirectory", "(Landroid/content/Context;)V", "")]
+		public static unsafe void DeleteRootCacheDirectory (global::Android.Content.Context context)
+		{
+			if (id_deleteRootCacheDirectory_Landroid_content_Context_ == IntPtr.Zero)
+				id_deleteRootCacheDirectory_Landroid_content_Context_ = JNIEnv.GetStaticMethodID (class_ref, "deleteRootCacheDirectory", "(Landroid/content/Context;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (context);
+			JNIEnv.CallStaticVoidMethod (class_ref, id_deleteRootCacheDirectory_Landroid_content_Context_, __args);
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.belledex.architect']/class[@name='ArchitectView']/method[@name='getPermissionManager' and count(parameter)=0]"
+		public static unsafe global::Belledex.Common.Permission.IPermissionManager PermissionManager {
+			[Register ("getPermissionManager", "()Lcom/belledex/common/permission/PermissionManager;", "")]
+			get {
+				if (id_getPermissionManager == IntPtr.Zero)
+					id_getPermissionManager = JNIEnv.GetStaticMethodID (class_ref, "getPermissionManager", "()Lcom/belledex/common/permission/PermissionManager;");
+				return global::Java.Lang.Object.GetObject<global::Belledex.Common.Permission.IPermissionManager> (JNIEnv.CallStaticObjectMethod (class_ref, id_getPermissionManager), JniHandleOwnership.TransferLocalRef)!;
+			}
 		}
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.belledex.architect']/class[@name='ArchitectView.ArchitectInitializeException']"
@@ -634,6 +1111,184 @@ namespace Belledex.Architect
 				__args [0] = new JValue (native_p0);
 				JNIEnv.CallVoidMethod (Handle, id_worldWasLoaded_Ljava_lang_String_, __args);
 				JNIEnv.DeleteLocalRef (native_p0);
+			}
+
+		}
+		// Metadata.xml XPath interface reference: path="/api/package[@name='com.belledex.architect']/interface[@name='ArchitectView.ArchitectUrlListener']"
+		[Register ("com/belledex/architect/ArchitectView$ArchitectUrlListener", "", "Belledex.Architect.ArchitectView/IArchitectUrlListenerInvoker")]
+		public partial interface IArchitectUrlListener : global::Android.Runtime.IJavaObject {
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.belledex.architect']/interface[@name='ArchitectView.ArchitectUrlListener']/method[@name='urlWasInvoked' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("urlWasInvoked", "(Ljava/lang/String;)Z", "GetUrlWasInvoked_Ljava_lang_String_Handler:Belledex.Architect.ArchitectView/IArchitectUrlListenerInvoker, Belledex.SDK")]
+			bool UrlWasInvoked (string? p0);
+		}
+
+		// Metadata.xml XPath interface reference: path="/api/package[@name='com.belledex.architect']/interface[@name='ArchitectView.ArchitectWorldLoadedListener']"
+		[Register ("com/belledex/architect/ArchitectView$ArchitectWorldLoadedListener", "", "Belledex.Architect.ArchitectView/IArchitectWorldLoadedListenerInvoker")]
+		public partial interface IArchitectWorldLoadedListener : global::Android.Runtime.IJavaObject {
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.belledex.architect']/interface[@name='ArchitectView.ArchitectWorldLoadedListener']/method[@name='worldLoadFailed' and count(parameter)=3 and parameter[1][@type='int'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.lang.String']]"
+			[Register ("worldLoadFailed", "(ILjava/lang/String;Ljava/lang/String;)V", "GetWorldLoadFailed_ILjava_lang_String_Ljava_lang_String_Handler:Belledex.Architect.ArchitectView/IArchitectWorldLoadedListenerInvoker, Belledex.SDK")]
+			void WorldLoadFailed (int p0, string? p1, string? p2);
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.belledex.architect']/interface[@name='ArchitectView.ArchitectWorldLoadedListener']/method[@name='worldWasLoaded' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("worldWasLoaded", "(Ljava/lang/String;)V", "GetWorldWasLoaded_Ljava_lang_String_Handler:Belledex.Architect.ArchitectView/IArchitectWorldLoadedListenerInvoker, Belledex.SDK")]
+			void WorldWasLoaded (string? p0);
+		}
+
+		// Metadata.xml XPath interface reference: path="/api/package[@name='com.belledex.architect']/interface[@name='ArchitectView.SensorAccuracyChangeListener']"
+		[Register ("com/belledex/architect/ArchitectView$SensorAccuracyChangeListener", "", "Belledex.Architect.ArchitectView/ISensorAccuracyChangeListenerInvoker")]
+		public partial interface ISensorAccuracyChangeListener : global::Android.Runtime.IJavaObject {
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.belledex.architect']/interface[@name='ArchitectView.SensorAccuracyChangeListener']/method[@name='onCompassAccuracyChanged' and count(parameter)=1 and parameter[1][@type='int']]"
+			[Register ("onCompassAccuracyChanged", "(I)V", "GetOnCompassAccuracyChanged_IHandler:Belledex.Architect.ArchitectView/ISensorAccuracyChangeListenerInvoker, Belledex.SDK")]
+			void OnCompassAccuracyChanged (int p0);
+		}
+
+		// Metadata.xml XPath interface reference: path="/api/package[@name='com.belledex.architect']/interface[@name='ArchitectView.SensorAccuracyChangeListener']"
+		[Register ("com/belledex/architect/ArchitectView$SensorAccuracyChangeListener", DoNotGenerateAcw=true)]
+		internal class ISensorAccuracyChangeListenerInvoker : global::Java.Lang.Object, ISensorAccuracyChangeListener {
+
+			static IntPtr java_class_ref = JNIEnv.FindClass ("com/belledex/architect/ArchitectView$SensorAccuracyChangeListener");
+			IntPtr class_ref;
+
+			public static global::Belledex.Architect.ArchitectView.ISensorAccuracyChangeListener? GetObject (IntPtr handle, JniHandleOwnership transfer)
+			{
+				return global::Java.Lang.Object.GetObject<global::Belledex.Architect.ArchitectView.ISensorAccuracyChangeListener> (handle, transfer);
+			}
+
+			static IntPtr Validate (IntPtr handle)
+			{
+				if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+					throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+				              JNIEnv.GetClassNameFromInstance (handle), "com.belledex.architect.ArchitectView.SensorAccuracyChangeListener"));
+				return handle;
+			}
+
+			protected override void Dispose (bool disposing)
+			{
+				if (this.class_ref != IntPtr.Zero)
+					JNIEnv.DeleteGlobalRef (this.class_ref);
+				this.class_ref = IntPtr.Zero;
+				base.Dispose (disposing);
+			}
+
+			public ISensorAccuracyChangeListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+			{
+				IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
+				this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+				JNIEnv.DeleteLocalRef (local_ref);
+			}
+
+			protected override System.Type ThresholdType {
+				get { return typeof (ISensorAccuracyChangeListenerInvoker); }
+			}
+
+			protected override IntPtr ThresholdClass {
+				get { return class_ref; }
+			}
+
+			static Delegate cb_onCompassAccuracyChanged_I;
+#pragma warning disable 0169
+			static Delegate GetOnCompassAccuracyChanged_IHandler ()
+			{
+				if (cb_onCompassAccuracyChanged_I == null)
+					cb_onCompassAccuracyChanged_I = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int>) n_OnCompassAccuracyChanged_I);
+				return cb_onCompassAccuracyChanged_I;
+			}
+
+			static void n_OnCompassAccuracyChanged_I (IntPtr jnienv, IntPtr native__this, int p0)
+			{
+				global::Belledex.Architect.ArchitectView.ISensorAccuracyChangeListener __this = global::Java.Lang.Object.GetObject<global::Belledex.Architect.ArchitectView.ISensorAccuracyChangeListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				__this.OnCompassAccuracyChanged (p0);
+			}
+#pragma warning restore 0169
+
+			IntPtr id_onCompassAccuracyChanged_I;
+			public unsafe void OnCompassAccuracyChanged (int p0)
+			{
+				if (id_onCompassAccuracyChanged_I == IntPtr.Zero)
+					id_onCompassAccuracyChanged_I = JNIEnv.GetMethodID (class_ref, "onCompassAccuracyChanged", "(I)V");
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod (Handle, id_onCompassAccuracyChanged_I, __args);
+			}
+
+		}
+
+		// Metadata.xml XPath interface reference: path="/api/package[@name='com.belledex.architect']/interface[@name='ArchitectView.CaptureScreenCallback']"
+		[Register ("com/belledex/architect/ArchitectView$CaptureScreenCallback", "", "Belledex.Architect.ArchitectView/ICaptureScreenCallbackInvoker")]
+		public partial interface ICaptureScreenCallback : global::Android.Runtime.IJavaObject {
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.belledex.architect']/interface[@name='ArchitectView.CaptureScreenCallback']/method[@name='onScreenCaptured' and count(parameter)=1 and parameter[1][@type='android.graphics.Bitmap']]"
+			[Register ("onScreenCaptured", "(Landroid/graphics/Bitmap;)V", "GetOnScreenCaptured_Landroid_graphics_Bitmap_Handler:Belledex.Architect.ArchitectView/ICaptureScreenCallbackInvoker, Belledex.SDK")]
+			void OnScreenCaptured (global::Android.Graphics.Bitmap? p0);
+		}
+
+		// Metadata.xml XPath interface reference: path="/api/package[@name='com.belledex.architect']/interface[@name='ArchitectView.CaptureScreenCallback']"
+		[Register ("com/belledex/architect/ArchitectView$CaptureScreenCallback", DoNotGenerateAcw=true)]
+		internal class ICaptureScreenCallbackInvoker : global::Java.Lang.Object, ICaptureScreenCallback {
+
+			static IntPtr java_class_ref = JNIEnv.FindClass ("com/belledex/architect/ArchitectView$CaptureScreenCallback");
+			IntPtr class_ref;
+
+			public static global::Belledex.Architect.ArchitectView.ICaptureScreenCallback? GetObject (IntPtr handle, JniHandleOwnership transfer)
+			{
+				return global::Java.Lang.Object.GetObject<global::Belledex.Architect.ArchitectView.ICaptureScreenCallback> (handle, transfer);
+			}
+
+			static IntPtr Validate (IntPtr handle)
+			{
+				if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+					throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+				              JNIEnv.GetClassNameFromInstance (handle), "com.belledex.architect.ArchitectView.CaptureScreenCallback"));
+				return handle;
+			}
+
+			protected override void Dispose (bool disposing)
+			{
+				if (this.class_ref != IntPtr.Zero)
+					JNIEnv.DeleteGlobalRef (this.class_ref);
+				this.class_ref = IntPtr.Zero;
+				base.Dispose (disposing);
+			}
+
+			public ICaptureScreenCallbackInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+			{
+				IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
+				this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+				JNIEnv.DeleteLocalRef (local_ref);
+			}
+
+			protected override System.Type ThresholdType {
+				get { return typeof (ICaptureScreenCallbackInvoker); }
+			}
+
+			protected override IntPtr ThresholdClass {
+				get { return class_ref; }
+			}
+
+			static Delegate cb_onScreenCaptured_Landroid_graphics_Bitmap_;
+#pragma warning disable 0169
+			static Delegate GetOnScreenCaptured_Landroid_graphics_Bitmap_Handler ()
+			{
+				if (cb_onScreenCaptured_Landroid_graphics_Bitmap_ == null)
+					cb_onScreenCaptured_Landroid_graphics_Bitmap_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_OnScreenCaptured_Landroid_graphics_Bitmap_);
+				return cb_onScreenCaptured_Landroid_graphics_Bitmap_;
+			}
+
+			static void n_OnScreenCaptured_Landroid_graphics_Bitmap_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+			{
+				global::Belledex.Architect.ArchitectView.ICaptureScreenCallback __this = global::Java.Lang.Object.GetObject<global::Belledex.Architect.ArchitectView.ICaptureScreenCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				global::Android.Graphics.Bitmap? p0 = global::Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap> (native_p0, JniHandleOwnership.DoNotTransfer);
+				__this.OnScreenCaptured (p0);
+			}
+#pragma warning restore 0169
+
+			IntPtr id_onScreenCaptured_Landroid_graphics_Bitmap_;
+			public unsafe void OnScreenCaptured (global::Android.Graphics.Bitmap? p0)
+			{
+				if (id_onScreenCaptured_Landroid_graphics_Bitmap_ == IntPtr.Zero)
+					id_onScreenCaptured_Landroid_graphics_Bitmap_ = JNIEnv.GetMethodID (class_ref, "onScreenCaptured", "(Landroid/graphics/Bitmap;)V");
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod (Handle, id_onScreenCaptured_Landroid_graphics_Bitmap_, __args);
 			}
 
 		}

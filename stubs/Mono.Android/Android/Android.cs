@@ -22,6 +22,9 @@ namespace Android.Content {
 			set => Host.supportedFeatures = value;
 		}
 
+		/// <summary>Host stand-in: the system features the device has (camera, front camera, ...).</summary>
+		public ICollection<string> SystemFeatures => Host.systemFeatures;
+
 		/// <summary>Host stand-in: the permissions the user has granted so far.</summary>
 		public ICollection<string> GrantedPermissions => Host.grantedPermissions;
 	}

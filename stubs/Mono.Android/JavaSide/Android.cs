@@ -12,6 +12,9 @@ namespace android.content {
 		/// <summary>Bit mask of the device features this host supports.</summary>
 		public int supportedFeatures;
 
+		/// <summary>The system features the host has, as PackageManager.hasSystemFeature names them.</summary>
+		public readonly HashSet<string> systemFeatures = new HashSet<string> { "android.hardware.camera", "android.hardware.camera.front" };
+
 		/// <summary>Permissions the user has granted so far.</summary>
 		public readonly HashSet<string> grantedPermissions = new HashSet<string> ();
 
