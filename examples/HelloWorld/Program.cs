@@ -17,11 +17,15 @@ static class Program {
 		view.OnCreate (new ArchitectStartupConfiguration { LicenseKey = "trial" });
 		view.OnPostCreate ();
 		view.RegisterWorldLoadedListener (new WorldListener ());
+		view.ArchitectJavaScriptInterface += (s, e) => Console.WriteLine ($"onJSONObjectReceived: {e.P0}");
+		view.ArchitectUrl += (s, e) => Console.WriteLine ($"urlWasInvoked: {e.P0}");
 		view.OnResume ();
 
 		string world = Path.Combine (AppContext.BaseDirectory, "world", "index.html");
 		view.Load ("file://" + world);
 		view.Load ("file://" + Path.Combine (AppContext.BaseDirectory, "world", "missing.html"));
+
+		view.CallJavascript ("AR.platform.sendJSONObject({ type: 'tap', x: 12, y: 34 }); document.location = 'architectsdk://tapped';");
 
 		view.OnPause ();
 		view.OnDestroy ();
