@@ -54,10 +54,6 @@ namespace java.lang {
 		public IllegalArgumentException (string message) : base (message) { }
 	}
 
-	public class IllegalStateException : RuntimeException {
-		public IllegalStateException (string message) : base (message) { }
-	}
-
 	public class NullPointerException : RuntimeException {
 		public NullPointerException (string message) : base (message) { }
 	}
