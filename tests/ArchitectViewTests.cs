@@ -13,6 +13,18 @@ namespace Belledex.SDK.Tests {
 		public void WorldLoadFailed (int code, string description, string url) => Events.Add ($"failed {code} {url}");
 	}
 
+	/// <summary>An app's own view: its override calls base, which must reach the Java side.</summary>
+	class LoggingView : ArchitectView {
+		public readonly List<string> Loads = new List<string> ();
+		public LoggingView (Android.Content.Context context) : base (context) { }
+
+		public override void Load (string urlString)
+		{
+			Loads.Add (urlString);
+			base.Load (urlString);
+		}
+	}
+
 	public class ArchitectViewTests {
 		[Fact]
 		public void HostsViewDrivesLifecycleAndLoadsWorlds ()
@@ -49,6 +61,20 @@ namespace Belledex.SDK.Tests {
 
 			var e = Assert.ThrowsAny<ArchitectView.ArchitectInitializeException> (() => view.OnCreate ((ArchitectStartupConfiguration) null));
 			Assert.Contains ("configuration", e.Message, StringComparison.OrdinalIgnoreCase);
+		}
+
+		[Fact]
+		public void SubclassOverrideRunsAndItsBaseCallReachesTheJavaSide ()
+		{
+			var view = new LoggingView (new Activity ());
+			var listener = new WorldListener ();
+			view.OnCreate (new ArchitectStartupConfiguration ());
+			view.RegisterWorldLoadedListener (listener);
+
+			view.Load ("/no/such/world.html");
+
+			Assert.Equal (new [] { "/no/such/world.html" }, view.Loads);
+			Assert.Equal (new [] { "failed -14 /no/such/world.html" }, listener.Events);
 		}
 	}
 }

@@ -14,7 +14,7 @@ namespace Belledex.SDK.Tests {
 		[Fact]
 		public void WorldTalksBackThroughJsonAndUrlEvents ()
 		{
-			var view = new ArchitectView (new Activity ());
+			var view = new ArchitectView (new Activity (), null);
 			view.OnCreate (new ArchitectStartupConfiguration ());
 			var json = new List<Org.Json.JSONObject> ();
 			var urls = new List<string> ();
