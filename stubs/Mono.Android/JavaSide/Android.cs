@@ -36,14 +36,12 @@ namespace android.content {
 
 namespace android.app {
 	public class Activity : android.content.Context {
-		/// <summary>What requestPermissions last asked the host for, with its request code.</summary>
+		/// <summary>What requestPermissions last asked the host for.</summary>
 		public string [] requestedPermissions;
-		public int requestCode;
 
 		public void requestPermissions (string [] permissions, int requestCode)
 		{
 			requestedPermissions = permissions;
-			this.requestCode = requestCode;
 		}
 	}
 

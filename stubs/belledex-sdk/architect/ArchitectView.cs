@@ -39,7 +39,7 @@ namespace com.belledex.architect {
 		readonly Camera camera;
 		object urlListener;
 		object cameraLifecycleListener;
-		bool licensed, created, displayMode3d, flashEnabled, sensorServiceStarted, cameraOpen;
+		bool licensed, displayMode3d, flashEnabled, cameraOpen;
 		long nativePtr;
 		float cullingDistance = 50000;
 		double latitude, longitude, altitude;
@@ -67,7 +67,6 @@ namespace com.belledex.architect {
 			if (config == null)
 				throw new ArchitectInitializeException ("ArchitectStartupConfiguration must not be null");
 			licensed = IsValidLicenseKey (config.getLicenseKey ());
-			created = true;
 			pluginManager.createNative ();
 		}
 
@@ -108,7 +107,6 @@ namespace com.belledex.architect {
 		public void onDestroy ()
 		{
 			onPause ();
-			created = false;
 			pluginManager.destroyNative ();
 		}
 
@@ -251,8 +249,8 @@ namespace com.belledex.architect {
 
 		public void registerSensorAccuracyChangeListener (object listener) => sensorAccuracyListeners.Add (listener);
 		public void unregisterSensorAccuracyChangeListener (object listener) => sensorAccuracyListeners.Remove (listener);
-		public void onSensorServiceStarted () => sensorServiceStarted = true;
-		public void onSensorServiceStopped () => sensorServiceStarted = false;
+		public void onSensorServiceStarted () { }
+		public void onSensorServiceStopped () { }
 
 		/// <summary>Device event: the compass reports a new accuracy.</summary>
 		public void compassAccuracyChanged (int accuracy)

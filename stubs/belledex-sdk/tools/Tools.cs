@@ -44,7 +44,6 @@ namespace com.belledex.tools.location {
 	/// </summary>
 	public class LocationService : android.app.Service {
 		sealed class Request {
-			public long MinTime;
 			public float MinDistance;
 			public android.location.Location Last;
 		}
@@ -72,7 +71,7 @@ namespace com.belledex.tools.location {
 		public bool requestLocationUpdates (long minTime, float minDistance, object listener)
 		{
 			lock (gate)
-				requests [listener] = new Request { MinTime = minTime, MinDistance = minDistance };
+				requests [listener] = new Request { MinDistance = minDistance };
 			return true;
 		}
 
