@@ -14,7 +14,7 @@ namespace Android.Content {
 		android.content.Context Host => (android.content.Context) JavaRuntime.Deref (Handle);
 
 		public Java.IO.File CacheDir => Java.Lang.Object.GetObject<Java.IO.File> (
-			JavaRuntime.NewRef (JavaRuntime.Call (Host, "getCacheDir", "()Ljava/io/File;")), JniHandleOwnership.TransferLocalRef);
+			JavaRuntime.NewRef (JavaRuntime.CallOn (this, "getCacheDir", "()Ljava/io/File;")), JniHandleOwnership.TransferLocalRef);
 
 		/// <summary>Host stand-in: the bit mask of device features the host supports.</summary>
 		public int SupportedFeatures {
@@ -88,8 +88,8 @@ namespace Android.Graphics {
 	public sealed class Bitmap : Java.Lang.Object {
 		internal Bitmap (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
-		public int Width => (int) JavaRuntime.Call (JavaRuntime.Deref (Handle), "getWidth", "()I");
-		public int Height => (int) JavaRuntime.Call (JavaRuntime.Deref (Handle), "getHeight", "()I");
+		public int Width => (int) JavaRuntime.CallOn (this, "getWidth", "()I");
+		public int Height => (int) JavaRuntime.CallOn (this, "getHeight", "()I");
 	}
 }
 
@@ -107,14 +107,11 @@ namespace Android.Locations {
 			JNIEnv.DeleteLocalRef (native_provider);
 		}
 
-		object Get (string name, string sig) => JavaRuntime.Call (JavaRuntime.Deref (Handle), name, sig);
-		void Set (string name, string sig, object value) => JavaRuntime.Call (JavaRuntime.Deref (Handle), name, sig, value);
-
-		public string Provider => (string) Get ("getProvider", "()Ljava/lang/String;");
-		public double Latitude { get => (double) Get ("getLatitude", "()D"); set => Set ("setLatitude", "(D)V", value); }
-		public double Longitude { get => (double) Get ("getLongitude", "()D"); set => Set ("setLongitude", "(D)V", value); }
-		public double Altitude { get => (double) Get ("getAltitude", "()D"); set => Set ("setAltitude", "(D)V", value); }
-		public float Accuracy { get => (float) Get ("getAccuracy", "()F"); set => Set ("setAccuracy", "(F)V", value); }
+		public string Provider => (string) JavaRuntime.CallOn (this, "getProvider", "()Ljava/lang/String;");
+		public double Latitude { get => (double) JavaRuntime.CallOn (this, "getLatitude", "()D"); set => JavaRuntime.CallOn (this, "setLatitude", "(D)V", value); }
+		public double Longitude { get => (double) JavaRuntime.CallOn (this, "getLongitude", "()D"); set => JavaRuntime.CallOn (this, "setLongitude", "(D)V", value); }
+		public double Altitude { get => (double) JavaRuntime.CallOn (this, "getAltitude", "()D"); set => JavaRuntime.CallOn (this, "setAltitude", "(D)V", value); }
+		public float Accuracy { get => (float) JavaRuntime.CallOn (this, "getAccuracy", "()F"); set => JavaRuntime.CallOn (this, "setAccuracy", "(F)V", value); }
 	}
 
 	[Register ("android/location/LocationListener", "", "Android.Locations.ILocationListenerInvoker")]
@@ -144,7 +141,7 @@ namespace Android.Locations {
 
 		public void OnLocationChanged (Location location)
 		{
-			JavaRuntime.Call (JavaRuntime.Deref (Handle), "onLocationChanged", "(Landroid/location/Location;)V", JavaRuntime.Deref (location?.Handle ?? IntPtr.Zero));
+			JavaRuntime.CallOn (this, "onLocationChanged", "(Landroid/location/Location;)V", JavaRuntime.Deref (location?.Handle ?? IntPtr.Zero));
 		}
 	}
 }
@@ -166,6 +163,6 @@ namespace Org.Json {
 			}
 		}
 
-		public string GetString (string name) => (string) JavaRuntime.Call (JavaRuntime.Deref (Handle), "getString", "(Ljava/lang/String;)Ljava/lang/String;", name);
+		public string GetString (string name) => (string) JavaRuntime.CallOn (this, "getString", "(Ljava/lang/String;)Ljava/lang/String;", name);
 	}
 }

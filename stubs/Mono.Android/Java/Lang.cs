@@ -60,8 +60,8 @@ namespace Java.Lang {
 	public abstract class Enum : Object {
 		protected Enum (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
-		public string Name () => (string) JavaRuntime.Call (JavaRuntime.Deref (Handle), "name", "()Ljava/lang/String;");
-		public int Ordinal () => (int) JavaRuntime.Call (JavaRuntime.Deref (Handle), "ordinal", "()I");
+		public string Name () => (string) JavaRuntime.CallOn (this, "name", "()Ljava/lang/String;");
+		public int Ordinal () => (int) JavaRuntime.CallOn (this, "ordinal", "()I");
 	}
 
 	[Register ("java/lang/Thread", DoNotGenerateAcw = true)]
@@ -124,7 +124,7 @@ namespace Java.IO {
 	public class File : Java.Lang.Object {
 		protected File (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
-		public string AbsolutePath => (string) JavaRuntime.Call (JavaRuntime.Deref (Handle), "getAbsolutePath", "()Ljava/lang/String;");
+		public string AbsolutePath => (string) JavaRuntime.CallOn (this, "getAbsolutePath", "()Ljava/lang/String;");
 	}
 
 	[Register ("java/io/FileOutputStream", DoNotGenerateAcw = true)]
@@ -139,7 +139,7 @@ namespace Java.IO {
 			JNIEnv.DeleteLocalRef (native_name);
 		}
 
-		public void Close () => JavaRuntime.Call (JavaRuntime.Deref (Handle), "close", "()V");
+		public void Close () => JavaRuntime.CallOn (this, "close", "()V");
 	}
 }
 

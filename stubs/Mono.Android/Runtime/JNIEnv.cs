@@ -165,11 +165,12 @@ namespace Android.Runtime {
 		{
 			var source = (Array) JavaRuntime.Deref (array_ptr);
 			Array result = null;
+			bool wrap = typeof (IJavaObject).IsAssignableFrom (element_type);
 			if (source != null) {
 				result = Array.CreateInstance (element_type, source.Length);
 				for (int n = 0; n < source.Length; n++) {
 					object item = source.GetValue (n);
-					if (typeof (IJavaObject).IsAssignableFrom (element_type))
+					if (wrap)
 						item = JavaRuntime.GetObject (JavaRuntime.NewRef (item), JniHandleOwnership.TransferLocalRef, element_type);
 					result.SetValue (item, n);
 				}

@@ -428,6 +428,12 @@ namespace Android.Runtime {
 			return Invoke (target, name, signature, args, true);
 		}
 
+		/// <summary>Calls a Java method on the Java object behind a managed peer.</summary>
+		internal static object CallOn (IJavaObject peer, string name, string signature, params object [] args)
+		{
+			return Call (Deref (peer.Handle), name, signature, args);
+		}
+
 		static object Invoke (object target, string name, string signature, object [] args, bool dispatch)
 		{
 			if (target == null)
