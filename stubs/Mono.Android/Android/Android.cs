@@ -101,10 +101,7 @@ namespace Android.Locations {
 
 		public Location (string provider) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
-			IntPtr native_provider = JNIEnv.NewString (provider);
-			SetHandle (JNIEnv.StartCreateInstance (GetType (), "(Ljava/lang/String;)V"), JniHandleOwnership.TransferLocalRef);
-			JNIEnv.FinishCreateInstance (Handle, "(Ljava/lang/String;)V", new JValue (native_provider));
-			JNIEnv.DeleteLocalRef (native_provider);
+			CreateWithString (provider);
 		}
 
 		public string Provider => (string) JavaRuntime.CallOn (this, "getProvider", "()Ljava/lang/String;");
@@ -154,13 +151,7 @@ namespace Org.Json {
 
 		public JSONObject (string json) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
-			IntPtr native_json = JNIEnv.NewString (json);
-			try {
-				SetHandle (JNIEnv.StartCreateInstance (GetType (), "(Ljava/lang/String;)V"), JniHandleOwnership.TransferLocalRef);
-				JNIEnv.FinishCreateInstance (Handle, "(Ljava/lang/String;)V", new JValue (native_json));
-			} finally {
-				JNIEnv.DeleteLocalRef (native_json);
-			}
+			CreateWithString (json);
 		}
 
 		public string GetString (string name) => (string) JavaRuntime.CallOn (this, "getString", "(Ljava/lang/String;)Ljava/lang/String;", name);

@@ -31,6 +31,18 @@ namespace Java.Lang {
 			Handle = JavaRuntime.Bind (this, value, transfer);
 		}
 
+		/// <summary>Makes the Java-side object through its (String) constructor.</summary>
+		private protected void CreateWithString (string value)
+		{
+			IntPtr native_value = JNIEnv.NewString (value);
+			try {
+				SetHandle (JNIEnv.StartCreateInstance (GetType (), "(Ljava/lang/String;)V"), JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, "(Ljava/lang/String;)V", new JValue (native_value));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_value);
+			}
+		}
+
 		public void Dispose ()
 		{
 			Dispose (true);
@@ -133,10 +145,7 @@ namespace Java.IO {
 
 		public FileOutputStream (string name) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
-			IntPtr native_name = JNIEnv.NewString (name);
-			SetHandle (JNIEnv.StartCreateInstance (GetType (), "(Ljava/lang/String;)V"), JniHandleOwnership.TransferLocalRef);
-			JNIEnv.FinishCreateInstance (Handle, "(Ljava/lang/String;)V", new JValue (native_name));
-			JNIEnv.DeleteLocalRef (native_name);
+			CreateWithString (name);
 		}
 
 		public void Close () => JavaRuntime.CallOn (this, "close", "()V");
