@@ -36,10 +36,10 @@ namespace Belledex.Architect {
 				// instead. A virtual call would dispatch back into the managed override, and an
 				// override that calls base would then recurse without end. The nonvirtual path
 				// resolves its method ID on every call rather than caching it.
-				if (((object) this).GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_registerNativePlugins_Ljava_lang_String_Ljava_lang_String_Lcom_belledex_common_plugins_PluginManager_PluginErrorCallback_, __args);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_registerNativePlugins_Ljava_lang_String_Ljava_lang_String_Lcom_belledex_common_plugins_PluginManager_PluginErrorCallback_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "registerNativePlugins", "(Ljava/lang/String;Ljava/lang/String;Lcom/belledex/common/plugins/PluginManager$PluginErrorCallback;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "registerNativePlugins", "(Ljava/lang/String;Ljava/lang/String;Lcom/belledex/common/plugins/PluginManager$PluginErrorCallback;)V"), __args);
 			} finally {
                 // Both strings are deleted here because they were created in this method. The
                 // callback is not deleted, since its handle belongs to its wrapper.
@@ -74,8 +74,7 @@ namespace Belledex.Architect {
 			global::Com.Belledex.Common.Plugins.Plugin plugin = global::Java.Lang.Object.GetObject<global::Com.Belledex.Common.Plugins.Plugin> (native_plugin, JniHandleOwnership.DoNotTransfer);
 			// Calling the virtual method lets a managed override handle calls that start in Java
 			// as well as calls from C#.
-			bool __ret = __this.RegisterPlugin (plugin);
-			return __ret;
+			return __this.RegisterPlugin (plugin);
 		}
 #pragma warning restore 0169
 
@@ -94,10 +93,10 @@ namespace Belledex.Architect {
 			bool __ret;
 			// The same dispatch rule as in RegisterNativePlugins applies. Here the Java boolean
 			// result comes back through the Boolean call variants.
-			if (((object) this).GetType () == ThresholdType)
-				__ret = JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_registerPlugin_Lcom_belledex_common_plugins_Plugin_, __args);
+			if (GetType () == ThresholdType)
+				__ret = JNIEnv.CallBooleanMethod (Handle, id_registerPlugin_Lcom_belledex_common_plugins_Plugin_, __args);
 			else
-				__ret = JNIEnv.CallNonvirtualBooleanMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "registerPlugin", "(Lcom/belledex/common/plugins/Plugin;)Z"), __args);
+				__ret = JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "registerPlugin", "(Lcom/belledex/common/plugins/Plugin;)Z"), __args);
 			return __ret;
 		}
 
@@ -135,10 +134,10 @@ namespace Belledex.Architect {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (plugin);
 			__args [1] = new JValue (pluginCallback);
-			if (((object) this).GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_registerPlugin_Lcom_belledex_common_plugins_Plugin_Lcom_belledex_common_plugins_PluginManager_PluginErrorCallback_, __args);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_registerPlugin_Lcom_belledex_common_plugins_Plugin_Lcom_belledex_common_plugins_PluginManager_PluginErrorCallback_, __args);
 			else
-				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "registerPlugin", "(Lcom/belledex/common/plugins/Plugin;Lcom/belledex/common/plugins/PluginManager$PluginErrorCallback;)V"), __args);
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "registerPlugin", "(Lcom/belledex/common/plugins/Plugin;Lcom/belledex/common/plugins/PluginManager$PluginErrorCallback;)V"), __args);
 		}
 
 		/// <summary>
@@ -172,10 +171,10 @@ namespace Belledex.Architect {
 				id_registerSensorAccuracyChangeListener_Lcom_belledex_architect_ArchitectView_SensorAccuracyChangeListener_ = JNIEnv.GetMethodID (class_ref, "registerSensorAccuracyChangeListener", "(Lcom/belledex/architect/ArchitectView$SensorAccuracyChangeListener;)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (sensorAccuracyChangeListener);
-			if (((object) this).GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_registerSensorAccuracyChangeListener_Lcom_belledex_architect_ArchitectView_SensorAccuracyChangeListener_, __args);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_registerSensorAccuracyChangeListener_Lcom_belledex_architect_ArchitectView_SensorAccuracyChangeListener_, __args);
 			else
-				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "registerSensorAccuracyChangeListener", "(Lcom/belledex/architect/ArchitectView$SensorAccuracyChangeListener;)V"), __args);
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "registerSensorAccuracyChangeListener", "(Lcom/belledex/architect/ArchitectView$SensorAccuracyChangeListener;)V"), __args);
 		}
 
 		static Delegate cb_registerUrlListener_Lcom_belledex_architect_ArchitectView_ArchitectUrlListener_;
@@ -208,10 +207,10 @@ namespace Belledex.Architect {
 				id_registerUrlListener_Lcom_belledex_architect_ArchitectView_ArchitectUrlListener_ = JNIEnv.GetMethodID (class_ref, "registerUrlListener", "(Lcom/belledex/architect/ArchitectView$ArchitectUrlListener;)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (listener);
-			if (((object) this).GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_registerUrlListener_Lcom_belledex_architect_ArchitectView_ArchitectUrlListener_, __args);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_registerUrlListener_Lcom_belledex_architect_ArchitectView_ArchitectUrlListener_, __args);
 			else
-				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "registerUrlListener", "(Lcom/belledex/architect/ArchitectView$ArchitectUrlListener;)V"), __args);
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "registerUrlListener", "(Lcom/belledex/architect/ArchitectView$ArchitectUrlListener;)V"), __args);
 		}
 
 		static Delegate cb_registerWorldLoadedListener_Lcom_belledex_architect_ArchitectView_ArchitectWorldLoadedListener_;
@@ -239,10 +238,10 @@ namespace Belledex.Architect {
 				id_registerWorldLoadedListener_Lcom_belledex_architect_ArchitectView_ArchitectWorldLoadedListener_ = JNIEnv.GetMethodID (class_ref, "registerWorldLoadedListener", "(Lcom/belledex/architect/ArchitectView$ArchitectWorldLoadedListener;)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (listener);
-			if (((object) this).GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_registerWorldLoadedListener_Lcom_belledex_architect_ArchitectView_ArchitectWorldLoadedListener_, __args);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_registerWorldLoadedListener_Lcom_belledex_architect_ArchitectView_ArchitectWorldLoadedListener_, __args);
 			else
-				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "registerWorldLoadedListener", "(Lcom/belledex/architect/ArchitectView$ArchitectWorldLoadedListener;)V"), __args);
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "registerWorldLoadedListener", "(Lcom/belledex/architect/ArchitectView$ArchitectWorldLoadedListener;)V"), __args);
 		}
 
 		/// <summary>
@@ -274,10 +273,10 @@ namespace Belledex.Architect {
 				id_removeArchitectJavaScriptInterfaceListener_Lcom_belledex_architect_ArchitectJavaScriptInterfaceListener_ = JNIEnv.GetMethodID (class_ref, "removeArchitectJavaScriptInterfaceListener", "(Lcom/belledex/architect/ArchitectJavaScriptInterfaceListener;)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (architectJavaScriptInterfaceListener);
-			if (((object) this).GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_removeArchitectJavaScriptInterfaceListener_Lcom_belledex_architect_ArchitectJavaScriptInterfaceListener_, __args);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_removeArchitectJavaScriptInterfaceListener_Lcom_belledex_architect_ArchitectJavaScriptInterfaceListener_, __args);
 			else
-				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "removeArchitectJavaScriptInterfaceListener", "(Lcom/belledex/architect/ArchitectJavaScriptInterfaceListener;)V"), __args);
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "removeArchitectJavaScriptInterfaceListener", "(Lcom/belledex/architect/ArchitectJavaScriptInterfaceListener;)V"), __args);
 		}
 
 		/// <summary>
@@ -309,10 +308,10 @@ namespace Belledex.Architect {
 				id_setCameraLifecycleListener_Lcom_belledex_architect_services_camera_CameraLifecycleListener_ = JNIEnv.GetMethodID (class_ref, "setCameraLifecycleListener", "(Lcom/belledex/architect/services/camera/CameraLifecycleListener;)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (cameraLifecycleListener);
-			if (((object) this).GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setCameraLifecycleListener_Lcom_belledex_architect_services_camera_CameraLifecycleListener_, __args);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_setCameraLifecycleListener_Lcom_belledex_architect_services_camera_CameraLifecycleListener_, __args);
 			else
-				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCameraLifecycleListener", "(Lcom/belledex/architect/services/camera/CameraLifecycleListener;)V"), __args);
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCameraLifecycleListener", "(Lcom/belledex/architect/services/camera/CameraLifecycleListener;)V"), __args);
 		}
 
 		static Delegate cb_setCameraPositionSimple_Lcom_belledex_common_camera_CameraSettings_CameraPosition_;
@@ -344,10 +343,10 @@ namespace Belledex.Architect {
 			// The Java object behind cameraPosition is passed by handle, and ownership stays with
 			// its wrapper.
 			__args [0] = new JValue (cameraPosition);
-			if (((object) this).GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setCameraPositionSimple_Lcom_belledex_common_camera_CameraSettings_CameraPosition_, __args);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_setCameraPositionSimple_Lcom_belledex_common_camera_CameraSettings_CameraPosition_, __args);
 			else
-				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCameraPositionSimple", "(Lcom/belledex/common/camera/CameraSettings$CameraPosition;)V"), __args);
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCameraPositionSimple", "(Lcom/belledex/common/camera/CameraSettings$CameraPosition;)V"), __args);
 		}
 
 		static Delegate cb_setDisplayMode3dInCore_Z;
@@ -380,10 +379,10 @@ namespace Belledex.Architect {
 			JValue* __args = stackalloc JValue [1];
 			// A bool is stored in the JValue as a JNI boolean, matching "(Z)V".
 			__args [0] = new JValue (is3d);
-			if (((object) this).GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setDisplayMode3dInCore_Z, __args);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_setDisplayMode3dInCore_Z, __args);
 			else
-				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDisplayMode3dInCore", "(Z)V"), __args);
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDisplayMode3dInCore", "(Z)V"), __args);
 		}
 
 		static Delegate cb_setFlashEnabled_Z;
@@ -411,10 +410,10 @@ namespace Belledex.Architect {
 				id_setFlashEnabled_Z = JNIEnv.GetMethodID (class_ref, "setFlashEnabled", "(Z)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (enabled);
-			if (((object) this).GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setFlashEnabled_Z, __args);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_setFlashEnabled_Z, __args);
 			else
-				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setFlashEnabled", "(Z)V"), __args);
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setFlashEnabled", "(Z)V"), __args);
 		}
 
 		/// <summary>

@@ -249,9 +249,9 @@ namespace Belledex.Architect
 				// ArchitectView's Java method, which keeps an override that calls base from
 				// calling itself forever.
 				if (GetType () == ThresholdType)
-					return JavaSet<global::Belledex.Architect.IArchitectJavaScriptInterfaceListener>.FromJniHandle (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getArchitectJavaScriptInterfaceListenerSet), JniHandleOwnership.TransferLocalRef);
+					return JavaSet<global::Belledex.Architect.IArchitectJavaScriptInterfaceListener>.FromJniHandle (JNIEnv.CallObjectMethod (Handle, id_getArchitectJavaScriptInterfaceListenerSet), JniHandleOwnership.TransferLocalRef);
 				else
-					return JavaSet<global::Belledex.Architect.IArchitectJavaScriptInterfaceListener>.FromJniHandle (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getArchitectJavaScriptInterfaceListenerSet", "()Ljava/util/Set;")), JniHandleOwnership.TransferLocalRef);
+					return JavaSet<global::Belledex.Architect.IArchitectJavaScriptInterfaceListener>.FromJniHandle (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getArchitectJavaScriptInterfaceListenerSet", "()Ljava/util/Set;")), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -306,9 +306,9 @@ namespace Belledex.Architect
 				// Both paths take over the returned local reference with TransferLocalRef, so it
 				// is not deleted by hand.
 				if (GetType () == ThresholdType)
-					return global::Java.Lang.Object.GetObject<global::Belledex.Common.Camera.CameraSettings.CameraFocusMode> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getCameraFocusMode), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Belledex.Common.Camera.CameraSettings.CameraFocusMode> (JNIEnv.CallObjectMethod (Handle, id_getCameraFocusMode), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::Belledex.Common.Camera.CameraSettings.CameraFocusMode> (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getCameraFocusMode", "()Lcom/belledex/common/camera/CameraSettings$CameraFocusMode;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Belledex.Common.Camera.CameraSettings.CameraFocusMode> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getCameraFocusMode", "()Lcom/belledex/common/camera/CameraSettings$CameraFocusMode;")), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -379,9 +379,9 @@ namespace Belledex.Architect
 				// Subclasses take the non-virtual route so a base call from an override reaches
 				// Java and does not loop.
 				if (GetType () == ThresholdType)
-					return JNIEnv.CallFloatMethod (((global::Java.Lang.Object) this).Handle, id_getCameraManualFocusDistance);
+					return JNIEnv.CallFloatMethod (Handle, id_getCameraManualFocusDistance);
 				else
-					return JNIEnv.CallNonvirtualFloatMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getCameraManualFocusDistance", "()F"));
+					return JNIEnv.CallNonvirtualFloatMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getCameraManualFocusDistance", "()F"));
 			}
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.belledex.architect']/class[@name='ArchitectView']/method[@name='setCameraManualFocusDistance' and count(parameter)=1 and parameter[1][@type='float']]"
 			[Register ("setCameraManualFocusDistance", "(F)V", "GetSetCameraManualFocusDistance_FHandler")]
@@ -396,9 +396,9 @@ namespace Belledex.Architect
 				// Same split as the getter: cached virtual call for the exact type, non-virtual
 				// call through ThresholdClass for subclasses.
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setCameraManualFocusDistance_F, __args);
+					JNIEnv.CallVoidMethod (Handle, id_setCameraManualFocusDistance_F, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCameraManualFocusDistance", "(F)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCameraManualFocusDistance", "(F)V"), __args);
 			}
 		}
 
@@ -444,9 +444,9 @@ namespace Belledex.Architect
 					id_getCameraMaxZoomLevel = JNIEnv.GetMethodID (class_ref, "getCameraMaxZoomLevel", "()F");
 				// Exact type uses the cached virtual call; subclasses use the non-virtual call.
 				if (GetType () == ThresholdType)
-					return JNIEnv.CallFloatMethod (((global::Java.Lang.Object) this).Handle, id_getCameraMaxZoomLevel);
+					return JNIEnv.CallFloatMethod (Handle, id_getCameraMaxZoomLevel);
 				else
-					return JNIEnv.CallNonvirtualFloatMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getCameraMaxZoomLevel", "()F"));
+					return JNIEnv.CallNonvirtualFloatMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getCameraMaxZoomLevel", "()F"));
 			}
 		}
 
@@ -492,9 +492,9 @@ namespace Belledex.Architect
 					id_getCameraZoomLevel = JNIEnv.GetMethodID (class_ref, "getCameraZoomLevel", "()F");
 				// Same exact-type and subclass split as the other getters.
 				if (GetType () == ThresholdType)
-					return JNIEnv.CallFloatMethod (((global::Java.Lang.Object) this).Handle, id_getCameraZoomLevel);
+					return JNIEnv.CallFloatMethod (Handle, id_getCameraZoomLevel);
 				else
-					return JNIEnv.CallNonvirtualFloatMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getCameraZoomLevel", "()F"));
+					return JNIEnv.CallNonvirtualFloatMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getCameraZoomLevel", "()F"));
 			}
 		}
 
@@ -564,9 +564,9 @@ namespace Belledex.Architect
 					id_getCullingDistance = JNIEnv.GetMethodID (class_ref, "getCullingDistance", "()F");
 				// Subclasses bypass their own override through ThresholdClass.
 				if (GetType () == ThresholdType)
-					return JNIEnv.CallFloatMethod (((global::Java.Lang.Object) this).Handle, id_getCullingDistance);
+					return JNIEnv.CallFloatMethod (Handle, id_getCullingDistance);
 				else
-					return JNIEnv.CallNonvirtualFloatMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getCullingDistance", "()F"));
+					return JNIEnv.CallNonvirtualFloatMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getCullingDistance", "()F"));
 			}
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.belledex.architect']/class[@name='ArchitectView']/method[@name='setCullingDistance' and count(parameter)=1 and parameter[1][@type='float']]"
 			[Register ("setCullingDistance", "(F)V", "GetSetCullingDistance_FHandler")]
@@ -579,9 +579,9 @@ namespace Belledex.Architect
 				__args [0] = new JValue (value);
 				// Same dispatch split as the getter.
 				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setCullingDistance_F, __args);
+					JNIEnv.CallVoidMethod (Handle, id_setCullingDistance_F, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCullingDistance", "(F)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCullingDistance", "(F)V"), __args);
 			}
 		}
 
@@ -628,9 +628,9 @@ namespace Belledex.Architect
 					id_getCurrentCamera = JNIEnv.GetMethodID (class_ref, "getCurrentCamera", "()Lcom/belledex/common/camera/CameraSettings$CameraPosition;");
 				// Both branches take over the returned local reference with TransferLocalRef.
 				if (GetType () == ThresholdType)
-					return global::Java.Lang.Object.GetObject<global::Belledex.Common.Camera.CameraSettings.CameraPosition> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getCurrentCamera), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Belledex.Common.Camera.CameraSettings.CameraPosition> (JNIEnv.CallObjectMethod (Handle, id_getCurrentCamera), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::Belledex.Common.Camera.CameraSettings.CameraPosition> (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getCurrentCamera", "()Lcom/belledex/common/camera/CameraSettings$CameraPosition;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Belledex.Common.Camera.CameraSettings.CameraPosition> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getCurrentCamera", "()Lcom/belledex/common/camera/CameraSettings$CameraPosition;")), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -681,9 +681,9 @@ namespace Belledex.Architect
 				// The exact type uses the cached ID; subclasses use the non-virtual call through
 				// ThresholdClass.
 				if (GetType () == ThresholdType)
-					return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_isCameraManualFocusAvailable);
+					return JNIEnv.CallBooleanMethod (Handle, id_isCameraManualFocusAvailable);
 				else
-					return JNIEnv.CallNonvirtualBooleanMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isCameraManualFocusAvailable", "()Z"));
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isCameraManualFocusAvailable", "()Z"));
 			}
 		}
 

@@ -107,7 +107,7 @@ namespace Belledex.Architect
 				global::Android.Runtime.JNIEnv.StartCreateInstance ("mono/com/belledex/architect/ArchitectJavaScriptInterfaceListenerImplementor", "()V"),
 				JniHandleOwnership.TransferLocalRef)
 		{
-			global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V");
+			global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "()V");
 			this.sender = sender;
 		}
 

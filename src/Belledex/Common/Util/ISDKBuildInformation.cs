@@ -100,8 +100,7 @@ namespace Belledex.Common.Util
 			get {
 				if (id_getBuildConfiguration == IntPtr.Zero)
 					id_getBuildConfiguration = JNIEnv.GetMethodID (class_ref, "getBuildConfiguration", "()Ljava/lang/String;");
-				var __ret = JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getBuildConfiguration), JniHandleOwnership.TransferLocalRef);
-				return __ret;
+				return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getBuildConfiguration), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -126,8 +125,7 @@ namespace Belledex.Common.Util
 			get {
 				if (id_getBuildDate == IntPtr.Zero)
 					id_getBuildDate = JNIEnv.GetMethodID (class_ref, "getBuildDate", "()Ljava/lang/String;");
-				var __ret = JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getBuildDate), JniHandleOwnership.TransferLocalRef);
-				return __ret;
+				return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getBuildDate), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -152,8 +150,7 @@ namespace Belledex.Common.Util
 			get {
 				if (id_getBuildNumber == IntPtr.Zero)
 					id_getBuildNumber = JNIEnv.GetMethodID (class_ref, "getBuildNumber", "()Ljava/lang/String;");
-				var __ret = JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getBuildNumber), JniHandleOwnership.TransferLocalRef);
-				return __ret;
+				return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getBuildNumber), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -178,8 +175,7 @@ namespace Belledex.Common.Util
 		{
 			if (id_toJSONString == IntPtr.Zero)
 				id_toJSONString = JNIEnv.GetMethodID (class_ref, "toJSONString", "()Ljava/lang/String;");
-			var __ret = JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_toJSONString), JniHandleOwnership.TransferLocalRef);
-			return __ret;
+			return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_toJSONString), JniHandleOwnership.TransferLocalRef);
 		}
 	}
 }

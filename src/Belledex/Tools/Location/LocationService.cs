@@ -128,8 +128,7 @@ namespace Belledex.Tools.Location
 		{
 			global::Belledex.Tools.Location.LocationService __this = global::Java.Lang.Object.GetObject<global::Belledex.Tools.Location.LocationService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Android.Locations.ILocationListener listener = global::Java.Lang.Object.GetObject<global::Android.Locations.ILocationListener> (native_listener, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.GetFirstAvailableLocation (timeout, listener);
-			return __ret;
+			return __this.GetFirstAvailableLocation (timeout, listener);
 		}
 #pragma warning restore 0169
 
@@ -169,8 +168,7 @@ namespace Belledex.Tools.Location
 		{
 			global::Belledex.Tools.Location.LocationService __this = global::Java.Lang.Object.GetObject<global::Belledex.Tools.Location.LocationService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Android.Content.Intent arg0 = global::Java.Lang.Object.GetObject<global::Android.Content.Intent> (native_arg0, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.OnBind (arg0));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.OnBind (arg0));
 		}
 #pragma warning restore 0169
 
@@ -234,8 +232,7 @@ namespace Belledex.Tools.Location
 		{
 			global::Belledex.Tools.Location.LocationService __this = global::Java.Lang.Object.GetObject<global::Belledex.Tools.Location.LocationService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Android.Locations.ILocationListener listener = global::Java.Lang.Object.GetObject<global::Android.Locations.ILocationListener> (native_listener, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.RequestLocationUpdates (minTime, minDistance, listener);
-			return __ret;
+			return __this.RequestLocationUpdates (minTime, minDistance, listener);
 		}
 #pragma warning restore 0169
 
@@ -292,9 +289,9 @@ namespace Belledex.Tools.Location
 				// "(Lcom/belledex/tools/location/LocationService;)V".
 				if (GetType () != typeof (LocationService.LocalBinder)) {
 					SetHandle (
-							JNIEnv.StartCreateInstance (GetType (), "(L" + JNIEnv.GetJniName (((global::System.Reflection.MemberInfo) GetType ()).DeclaringType) + ";)V", __args),
+							JNIEnv.StartCreateInstance (GetType (), "(L" + JNIEnv.GetJniName (GetType ().DeclaringType) + ";)V", __args),
 							JniHandleOwnership.TransferLocalRef);
-					JNIEnv.FinishCreateInstance (Handle, "(L" + JNIEnv.GetJniName (((global::System.Reflection.MemberInfo) GetType ()).DeclaringType) + ";)V", __args);
+					JNIEnv.FinishCreateInstance (Handle, "(L" + JNIEnv.GetJniName (GetType ().DeclaringType) + ";)V", __args);
 					return;
 				}
 

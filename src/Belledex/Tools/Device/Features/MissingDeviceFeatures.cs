@@ -72,8 +72,7 @@ namespace Belledex.Tools.Device.Features
 		static bool n_AreFeaturesMissing (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Belledex.Tools.Device.Features.MissingDeviceFeatures __this = global::Java.Lang.Object.GetObject<global::Belledex.Tools.Device.Features.MissingDeviceFeatures> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.AreFeaturesMissing ();
-			return __ret;
+			return __this.AreFeaturesMissing ();
 		}
 #pragma warning restore 0169
 

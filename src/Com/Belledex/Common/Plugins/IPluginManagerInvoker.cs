@@ -93,8 +93,7 @@ namespace Com.Belledex.Common.Plugins {
 			// The Java string is copied into a managed string, and the caller keeps ownership of
 			// native_p0.
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.RegisterNativePlugins (p0);
-			return __ret;
+			return __this.RegisterNativePlugins (p0);
 		}
 #pragma warning restore 0169
 
@@ -172,8 +171,7 @@ namespace Com.Belledex.Common.Plugins {
 			Com.Belledex.Common.Plugins.IPluginManager __this = global::Java.Lang.Object.GetObject<Com.Belledex.Common.Plugins.IPluginManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.RegisterNativePlugins (p0, p1);
-			return __ret;
+			return __this.RegisterNativePlugins (p0, p1);
 		}
 #pragma warning restore 0169
 
@@ -250,8 +248,7 @@ namespace Com.Belledex.Common.Plugins {
 		{
 			Com.Belledex.Common.Plugins.IPluginManager __this = global::Java.Lang.Object.GetObject<Com.Belledex.Common.Plugins.IPluginManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			Com.Belledex.Common.Plugins.Plugin p0 = global::Java.Lang.Object.GetObject<Com.Belledex.Common.Plugins.Plugin> (native_p0, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.RegisterPlugin (p0);
-			return __ret;
+			return __this.RegisterPlugin (p0);
 		}
 #pragma warning restore 0169
 
@@ -266,8 +263,7 @@ namespace Com.Belledex.Common.Plugins {
 				id_registerPlugin_Lcom_belledex_common_plugins_Plugin_ = JNIEnv.GetMethodID (class_ref, "registerPlugin", "(Lcom/belledex/common/plugins/Plugin;)Z");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			var __rsval = JNIEnv.CallBooleanMethod (Handle, id_registerPlugin_Lcom_belledex_common_plugins_Plugin_, __args);
-			return __rsval;
+			return JNIEnv.CallBooleanMethod (Handle, id_registerPlugin_Lcom_belledex_common_plugins_Plugin_, __args);
 		}
 
 		static Delegate cb_registerPlugin_Lcom_belledex_common_plugins_Plugin_Lcom_belledex_common_plugins_PluginManager_PluginErrorCallback_;

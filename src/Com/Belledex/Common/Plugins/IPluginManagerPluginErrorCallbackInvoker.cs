@@ -62,7 +62,7 @@ namespace Com.Belledex.Common.Plugins {
 		{
 			// GetObjectClass returns a local reference. It is promoted to a global one so it stays
 			// valid across calls, and the local one is then deleted.
-			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
@@ -100,7 +100,7 @@ namespace Com.Belledex.Common.Plugins {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (native_p1);
-			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_onRegisterError_ILjava_lang_String_, __args);
+			JNIEnv.CallVoidMethod  (Handle, id_onRegisterError_ILjava_lang_String_, __args);
 			JNIEnv.DeleteLocalRef (native_p1);
 		}
 		/// <summary>

@@ -23,7 +23,7 @@ namespace Com.Belledex.Common.Tracking
 		{
 			// Construction completes only after the managed side is set up, so Java callbacks
 			// cannot reach a half-built object.
-			global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V");
+			global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "()V");
 			this.sender = sender;
 		}
 #pragma warning disable 0649

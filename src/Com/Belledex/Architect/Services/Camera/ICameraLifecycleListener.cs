@@ -143,7 +143,7 @@ namespace Com.Belledex.Architect.Services.Camera {
 				global::Android.Runtime.JNIEnv.StartCreateInstance ("mono/com/belledex/architect/services/camera/CameraLifecycleListenerImplementor", "()V"),
 				JniHandleOwnership.TransferLocalRef)
 		{
-			global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V");
+			global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "()V");
 			this.sender = sender;
 		}
 

@@ -568,8 +568,7 @@ namespace Com.Belledex.Common.Plugins.Internal
 			global::Com.Belledex.Common.Plugins.IPluginManagerPluginErrorCallback p1 = global::Java.Lang.Object.GetObject<global::Com.Belledex.Common.Plugins.IPluginManagerPluginErrorCallback> (native_p1, JniHandleOwnership.DoNotTransfer);
 			// Neither argument is an array, so unlike RegisterNativePluginsInCore nothing is
 			// copied back after the managed call.
-			bool __ret = __this.RegisterPluginInCore (p0, p1);
-			return __ret;
+			return __this.RegisterPluginInCore (p0, p1);
 		}
 #pragma warning restore 0169
 
