@@ -199,28 +199,28 @@ namespace Com.Belledex.Common.Plugins.Internal
 			return cb_createNativePlugins_Ljava_lang_String_;
 		}
 
-		static IntPtr n_CreateNativePlugins_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		static IntPtr n_CreateNativePlugins_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_libraryName)
 		{
 			global::Com.Belledex.Common.Plugins.Internal.PluginManagerInternal __this = global::Java.Lang.Object.GetObject<global::Com.Belledex.Common.Plugins.Internal.PluginManagerInternal> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
+			string libraryName = JNIEnv.GetString (native_libraryName, JniHandleOwnership.DoNotTransfer);
 			// The managed long array is copied into a new Java long array for the Java caller.
 			// Later changes to the managed array do not reach it.
-			return JNIEnv.NewArray (__this.CreateNativePlugins (p0));
+			return JNIEnv.NewArray (__this.CreateNativePlugins (libraryName));
 		}
 #pragma warning restore 0169
 
 		static IntPtr id_createNativePlugins_Ljava_lang_String_;
 		[Register ("createNativePlugins", "(Ljava/lang/String;)[J", "GetCreateNativePlugins_Ljava_lang_String_Handler")]
-		public virtual unsafe long[] CreateNativePlugins (string p0)
+		public virtual unsafe long[] CreateNativePlugins (string libraryName)
 		{
 			if (id_createNativePlugins_Ljava_lang_String_ == IntPtr.Zero)
 				id_createNativePlugins_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "createNativePlugins", "(Ljava/lang/String;)[J");
 			// libraryName is converted to a Java string before the try block, so the finally block
 			// only ever deletes a reference that was actually created.
-			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_libraryName = JNIEnv.NewString (libraryName);
 			try {
 				JValue *__args = stackalloc JValue [1];
-				__args [0] = new JValue (native_p0);
+				__args [0] = new JValue (native_libraryName);
 				if (GetType () == ThresholdType)
 					return (long[]) JNIEnv.GetArray (JNIEnv.CallObjectMethod  (Handle, id_createNativePlugins_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef, typeof (long));
 				else
@@ -229,7 +229,7 @@ namespace Com.Belledex.Common.Plugins.Internal
 				// NewString produced a local reference that nothing else releases. Deleting it in
 				// finally keeps repeated calls from a long-lived native thread from filling the
 				// local reference table, also when Java throws.
-				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_libraryName);
 			}
 		}
 
@@ -380,8 +380,7 @@ namespace Com.Belledex.Common.Plugins.Internal
 				else
 					return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "registerNativePlugins", "(Ljava/lang/String;Ljava/lang/String;)Z"), __args);
 			} finally {
-				// Both string references are released here, in the reverse order of nothing in
-				// particular. Each must be deleted exactly once.
+				// Both string references are released here, each exactly once.
 				JNIEnv.DeleteLocalRef (native_libraryName);
 				JNIEnv.DeleteLocalRef (native_pluginName);
 			}
