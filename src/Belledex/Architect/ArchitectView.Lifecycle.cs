@@ -417,14 +417,12 @@ namespace Belledex.Architect {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_libraryName);
-				bool __ret;
-				if (GetType () == ThresholdType)
-					__ret = JNIEnv.CallBooleanMethod (Handle, id_registerNativePlugins_Ljava_lang_String_, __args);
-				else
-					__ret = JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "registerNativePlugins", "(Ljava/lang/String;)Z"), __args);
 				// Returning inside try still runs the finally block, so the local reference is
 				// deleted after the Java call finishes.
-				return __ret;
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (Handle, id_registerNativePlugins_Ljava_lang_String_, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "registerNativePlugins", "(Ljava/lang/String;)Z"), __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_libraryName);
 			}
@@ -500,12 +498,10 @@ namespace Belledex.Architect {
 				JValue* __args = stackalloc JValue [2];
 				__args [0] = new JValue (native_libraryName);
 				__args [1] = new JValue (native_pluginName);
-				bool __ret;
 				if (GetType () == ThresholdType)
-					__ret = JNIEnv.CallBooleanMethod (Handle, id_registerNativePlugins_Ljava_lang_String_Ljava_lang_String_, __args);
+					return JNIEnv.CallBooleanMethod (Handle, id_registerNativePlugins_Ljava_lang_String_Ljava_lang_String_, __args);
 				else
-					__ret = JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "registerNativePlugins", "(Ljava/lang/String;Ljava/lang/String;)Z"), __args);
-				return __ret;
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "registerNativePlugins", "(Ljava/lang/String;Ljava/lang/String;)Z"), __args);
 			} finally {
 				// Both local references are released together once the call returns or throws.
 				JNIEnv.DeleteLocalRef (native_libraryName);

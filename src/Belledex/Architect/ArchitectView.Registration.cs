@@ -90,14 +90,12 @@ namespace Belledex.Architect {
 				id_registerPlugin_Lcom_belledex_common_plugins_Plugin_ = JNIEnv.GetMethodID (class_ref, "registerPlugin", "(Lcom/belledex/common/plugins/Plugin;)Z");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (plugin);
-			bool __ret;
 			// The same dispatch rule as in RegisterNativePlugins applies. Here the Java boolean
 			// result comes back through the Boolean call variants.
 			if (GetType () == ThresholdType)
-				__ret = JNIEnv.CallBooleanMethod (Handle, id_registerPlugin_Lcom_belledex_common_plugins_Plugin_, __args);
+				return JNIEnv.CallBooleanMethod (Handle, id_registerPlugin_Lcom_belledex_common_plugins_Plugin_, __args);
 			else
-				__ret = JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "registerPlugin", "(Lcom/belledex/common/plugins/Plugin;)Z"), __args);
-			return __ret;
+				return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "registerPlugin", "(Lcom/belledex/common/plugins/Plugin;)Z"), __args);
 		}
 
 		static Delegate cb_registerPlugin_Lcom_belledex_common_plugins_Plugin_Lcom_belledex_common_plugins_PluginManager_PluginErrorCallback_;

@@ -143,12 +143,10 @@ namespace Belledex.Tools.Location
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (timeout);
 			__args [1] = new JValue (listener);
-			bool __ret;
 			if (GetType () == ThresholdType)
-				__ret = JNIEnv.CallBooleanMethod  (Handle, id_getFirstAvailableLocation_JLandroid_location_LocationListener_, __args);
+				return JNIEnv.CallBooleanMethod  (Handle, id_getFirstAvailableLocation_JLandroid_location_LocationListener_, __args);
 			else
-				__ret = JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getFirstAvailableLocation", "(JLandroid/location/LocationListener;)Z"), __args);
-			return __ret;
+				return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getFirstAvailableLocation", "(JLandroid/location/LocationListener;)Z"), __args);
 		}
 
 		static Delegate cb_onBind_Landroid_content_Intent_;
@@ -246,12 +244,10 @@ namespace Belledex.Tools.Location
 			__args [0] = new JValue (minTime);
 			__args [1] = new JValue (minDistance);
 			__args [2] = new JValue (listener);
-			bool __ret;
 			if (GetType () == ThresholdType)
-				__ret = JNIEnv.CallBooleanMethod  (Handle, id_requestLocationUpdates_JFLandroid_location_LocationListener_, __args);
+				return JNIEnv.CallBooleanMethod  (Handle, id_requestLocationUpdates_JFLandroid_location_LocationListener_, __args);
 			else
-				__ret = JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "requestLocationUpdates", "(JFLandroid/location/LocationListener;)Z"), __args);
-			return __ret;
+				return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "requestLocationUpdates", "(JFLandroid/location/LocationListener;)Z"), __args);
 		}
 
 		[global::Android.Runtime.Register ("com/belledex/tools/location/LocationService$LocalBinder", DoNotGenerateAcw=true)]
